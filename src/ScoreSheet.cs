@@ -1066,7 +1066,7 @@ namespace ElnoVia
                 scoreScreen.BringToFront();
                 scoreScreen.MoveThisWindow();
                 scoreScreen.AdjustAdvertisement();
-                scoreScreen.PopulateScreenData(teams);
+                PopulateScreenData(teams);
 
                 btnScoreScreen.Text = "Hide Score Screen";
             }
