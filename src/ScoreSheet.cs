@@ -549,12 +549,6 @@ namespace ElnoVia
                 item.RoundEight = Convert.ToInt32(txtRound8.Text);
                 
 
-                // The total is computed here, before the joker fields below are reassigned, so it
-                // uses the jokers stored before this call.
-                int _teamNumber = GetTeamNumber(_teamName);
-                int total = CalculateTeamTotal(_teamNumber);
-                item.TotalScore = total;                
-
                 
 
                 // Same first/second scan as AddNewTeam. Joker fields are only written when a box
@@ -632,6 +626,12 @@ namespace ElnoVia
                     item.JokerRound2 = 8;
                     numberOfJokersUsed++;
                 }
+
+                // The total is computed after the joker fields above are written, and the team is
+                // looked up by the name it now holds.
+                int _teamNumber = GetTeamNumber(item.TeamName);
+                int total = CalculateTeamTotal(_teamNumber);
+                item.TotalScore = total;                
                 Console.WriteLine($"JR1: {item.JokerRound1} JR2: {item.JokerRound2} for {item.TeamName}");
             }
         }

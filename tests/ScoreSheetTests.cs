@@ -142,6 +142,27 @@ namespace ElnoVia.Tests
         }
 
         [Fact]
+        public void UpdateTeam_TotalsWithTheNewlyTickedJokers()
+        {
+            Enter("Owls", 2, 3);
+            Enter("Owls", new[] { 4, 5 }, "0", "1", "2", "3", "4", "0", "5", "6", "7", "8");
+            Press("btnScoreScreen");
+
+            DataGridViewRow row = Application.OpenForms.OfType<ShowScores>().Single().topThreeGridView.Rows[0];
+            Assert.Equal(45, row.Cells[12].Value);
+            Assert.Equal(new[] { 6, 8 }, row.Cells.Cast<DataGridViewCell>().Where(cell => cell.Style.BackColor == Color.DarkBlue).Select(cell => cell.ColumnIndex));
+        }
+
+        [Fact]
+        public void UpdateTeam_KeepsAChangeOfLetterCase()
+        {
+            Enter("Owls", 2, 3);
+
+            Assert.Empty(Answer("OK", () => Enter("OWLS", 2, 3)));
+            Assert.Equal(new[] { "OWLS, 0" }, Get<ListBox>("listTeams").Items.Cast<string>());
+        }
+
+        [Fact]
         public void ScoreBoxes_TakeTwoDigitsAndNoLetters()
         {
             foreach (TextBox box in ScoreBoxes())
