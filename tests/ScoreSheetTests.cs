@@ -18,6 +18,7 @@ namespace ElnoVia.Tests
         private readonly ScoreSheet sheet = new ScoreSheet();
         private readonly List<string> shown = new List<string>();
         private string answer = "OK";
+        private Timer timer;
 
         public ScoreSheetTests()
         {
@@ -38,16 +39,16 @@ namespace ElnoVia.Tests
         {
             ScoreSheet started = null;
             bool cornerCut = false, middleKept = false;
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
+            Timer opened = new Timer { Interval = 100 };
+            opened.Tick += (s, e) =>
             {
-                timer.Stop();
+                opened.Stop();
                 started = Application.OpenForms.OfType<ScoreSheet>().First(f => f != sheet);
                 cornerCut = !started.Region.IsVisible(0, 0);
                 middleKept = started.Region.IsVisible(started.Width / 2, started.Height / 2);
                 started.Close();
             };
-            timer.Start();
+            opened.Start();
 
             typeof(ScoreSheet).Assembly.EntryPoint.Invoke(null, null);
 
@@ -362,10 +363,15 @@ namespace ElnoVia.Tests
         /// </summary>
         private void Do(Action _action)
         {
-            Timer timer = new Timer { Interval = 50 };
+            if (timer != null)
+            {
+                _action();
+                return;
+            }
+            timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
-                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
+                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.DialogResult == DialogResult.None);
                 if (box == null)
                     return;
                 shown.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
@@ -379,6 +385,7 @@ namespace ElnoVia.Tests
             finally
             {
                 timer.Dispose();
+                timer = null;
             }
         }
         #endregion
