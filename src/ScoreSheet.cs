@@ -168,7 +168,8 @@ namespace ElnoVia
                 return;
             }
 
-            SaveTeam();
+            if (!SaveTeam())
+                return;
 
             // The lookup below matches names case-sensitively, unlike DoesTeamExist above.
             int nextTeamNumber = GetTeamNumber(txtTeamName.Text);
@@ -198,7 +199,8 @@ namespace ElnoVia
                 return;
             }
 
-            SaveTeam();
+            if (!SaveTeam())
+                return;
             ClearJokers();
 
             int tempTeamNumber = GetTeamNumber(txtTeamName.Text);
@@ -717,9 +719,10 @@ namespace ElnoVia
 
         /// <summary>
         /// Adds or updates the team named in the box. Exactly two jokers are required unless "Don't
-        /// use Joker Rounds" is ticked.
+        /// use Joker Rounds" is ticked, and every score box must hold a number. Returns false when
+        /// the team is refused.
         /// </summary>
-        private void SaveTeam()
+        private bool SaveTeam()
         {
             bool teamNameExists = false;
 
@@ -727,13 +730,19 @@ namespace ElnoVia
             if (string.IsNullOrEmpty(txtTeamName.Text))
             {
                 MessageBox.Show("You need to input a Team Name", "GALVIVIO Pub Trivia", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                return;
+                return false;
             }
 
             if (CountJokerRounds() < 2 && !noJokersCheckBox.Checked)
             {
                 MessageBox.Show("You need to select 2 Joker Rounds", "GALVIVIO Pub Trivia", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                return;
+                return false;
+            }
+
+            if (!RoundNumbersCheck())
+            {
+                MessageBox.Show("Please make sure all rounds have a numerical value.", "GALVIVIO Pub Trivia", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
             }
 
             // The duplicate check ignores case, matching DoesTeamExist.
@@ -756,6 +765,7 @@ namespace ElnoVia
                 UpdateTeam();
             }
             UpdateTeamsList();
+            return true;
         }
 
         /// <summary>
@@ -940,7 +950,8 @@ namespace ElnoVia
                 return;
             }
 
-            SaveTeam();
+            if (!SaveTeam())
+                return;
 
             // NoMatches means the click landed below the last item.
             if (listTeams.IndexFromPoint(e.Location) != ListBox.NoMatches && teamNameAndTotal != null)

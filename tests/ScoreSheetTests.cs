@@ -163,6 +163,15 @@ namespace ElnoVia.Tests
         }
 
         [Fact]
+        public void UpdateTeam_WithAnEmptyScoreBox_IsRefusedAndKeepsTheStoredScores()
+        {
+            Enter("Owls", 2, 3);
+
+            Assert.Equal(new[] { RoundsMissing }, Answer("OK", () => Enter("Owls", new[] { 2, 3 }, "4", "")));
+            Assert.Equal(new[] { "Owls, 0" }, Get<ListBox>("listTeams").Items.Cast<string>());
+        }
+
+        [Fact]
         public void ScoreBoxes_TakeTwoDigitsAndNoLetters()
         {
             foreach (TextBox box in ScoreBoxes())
@@ -203,6 +212,23 @@ namespace ElnoVia.Tests
 
             Assert.Equal("Bees", Get<TextBox>("txtTeamName").Text);
             Assert.Equal(new[] { "Ants, 9", "Bees, 0" }, Get<ListBox>("listTeams").Items.Cast<string>());
+        }
+
+        [Fact]
+        public void RefusedSave_StopsEveryMoveAndKeepsTheEdits()
+        {
+            Enter("Ants", 2, 3);
+            Enter("Bees", 4, 5);
+            Press("btnPreviousTeam");
+            Get<TextBox>("txtRound1").Text = "9";
+            Get<CheckBox>("jokerRound3").Checked = false;
+
+            foreach (Action move in new Action[] { () => Press("btnNextTeam"), () => Press("btnPreviousTeam"), () => ClickTeam(1) })
+            {
+                Assert.Equal(new[] { "You need to select 2 Joker Rounds" }, Answer("OK", move));
+                Assert.Equal("Ants", Get<TextBox>("txtTeamName").Text);
+                Assert.Equal("9", Get<TextBox>("txtRound1").Text);
+            }
         }
 
         [Fact]
