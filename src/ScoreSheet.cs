@@ -553,9 +553,11 @@ namespace ElnoVia
 
                 
 
-                // Same first/second scan as AddNewTeam. Joker fields are only written when a box
-                // is checked, so with no box ticked the old values remain.
+                // Same first/second scan as AddNewTeam. Both joker fields are reset first, so with
+                // no box ticked the team has no jokers.
                 int numberOfJokersUsed = 1;
+                item.JokerRound1 = 0;
+                item.JokerRound2 = 0;
 
                 if (jokerRound2.Checked == true && numberOfJokersUsed == 1)
                 {
@@ -744,6 +746,10 @@ namespace ElnoVia
                 MessageBox.Show("Please make sure all rounds have a numerical value.", "GALVIVIO Pub Trivia", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
+
+            // Without joker rounds, the hidden boxes that are still ticked are not saved.
+            if (noJokersCheckBox.Checked)
+                ClearJokers();
 
             // The duplicate check ignores case, matching DoesTeamExist.
             for (int i = 0; i < teams.Count; i++)
@@ -1270,8 +1276,8 @@ namespace ElnoVia
         #endregion
         #region Joker Rounds Control
         /// <summary>
-        /// Hiding the joker boxes keeps their checked state. SaveTeam then skips the two-joker rule
-        /// while this box is ticked.
+        /// Hiding the joker boxes keeps their checked state. While this box is ticked, SaveTeam
+        /// skips the two-joker rule and saves the team with no jokers.
         /// </summary>
         private void NoJokersCheckBox_CheckedChanged(object sender, EventArgs e)
         {

@@ -126,6 +126,19 @@ namespace ElnoVia.Tests
             Get<CheckBox>("noJokersCheckBox").Checked = false;
             Assert.All(JokerBoxes(), box => Assert.True(box.Visible));
         }
+
+        [Fact]
+        public void NoJokers_StoresNoneOfTheHiddenTickedJokers()
+        {
+            Enter("Owls", 2, 3);
+            Get<CheckBox>("noJokersCheckBox").Checked = true;
+            Enter("Owls", new[] { 2, 3 }, "0", "1", "2", "3", "4", "0", "5", "6", "7", "8");
+            Enter("Bees", 4, 5);
+            Press("btnScoreScreen");
+
+            Assert.Equal(new[] { "Owls, 36", "Bees, 0" }, Get<ListBox>("listTeams").Items.Cast<string>());
+            Assert.DoesNotContain(Application.OpenForms.OfType<ShowScores>().Single().topThreeGridView.Rows.Cast<DataGridViewRow>().SelectMany(row => row.Cells.Cast<DataGridViewCell>()), cell => cell.Style.BackColor == Color.DarkBlue);
+        }
         #endregion
 
         #region Scores
