@@ -142,7 +142,7 @@ namespace ElnoVia
 
         /// <summary>
         /// For a known team, all score boxes must be filled before moving on. For an unknown name,
-        /// SaveTeam runs instead and no navigation happens.
+        /// SaveTeam runs instead and no navigation happens. An empty name box shows the first team.
         /// </summary>
         private void BtnNextTeam_Click(object sender, EventArgs e)
         {
@@ -154,7 +154,7 @@ namespace ElnoVia
                     return;
                 }
             }
-            else
+            else if (!string.IsNullOrEmpty(txtTeamName.Text))
             {
                 SaveTeam();
                 return;

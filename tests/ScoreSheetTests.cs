@@ -228,6 +228,16 @@ namespace ElnoVia.Tests
         }
 
         [Fact]
+        public void NextTeam_WithNoTeamShown_ShowsTheFirstTeam()
+        {
+            Enter("Ants", 2, 3);
+            Enter("Bees", 4, 5);
+
+            Assert.Empty(Answer("OK", () => Press("btnNextTeam")));
+            Assert.Equal("Ants", Get<TextBox>("txtTeamName").Text);
+        }
+
+        [Fact]
         public void RefusedSave_StopsEveryMoveAndKeepsTheEdits()
         {
             Enter("Ants", 2, 3);
