@@ -952,7 +952,7 @@ namespace ElnoVia
             if (string.IsNullOrEmpty(txtTeamName.Text))
             {
                 ClearJokers();
-                ShowTeamInfo(0);
+                ShowTeamInfo(Math.Max(listTeams.SelectedIndex, 0));
                 return;
             }
 
