@@ -775,12 +775,12 @@ namespace ElnoVia
         }
 
         /// <summary>
-        /// Adds a team named "testing" with random scores. Every press uses TeamNumber 1, whatever
-        /// the list size.
+        /// Adds a team named "testing" with random scores. Its TeamNumber is the list count, as in
+        /// AddNewTeam.
         /// </summary>
         private void Button2_Click(object sender, EventArgs e)
         {
-            int theCount = 1;
+            int theCount = teams.Count;
             Teams tmpTeam = new Teams
             {
                 TeamNumber = theCount,
