@@ -71,6 +71,11 @@ namespace ElnoVia
         /// BtnScoreScreen_Click creates a new one.
         /// </summary>
         private ShowScores scoreScreen = new ShowScores();
+        /// <summary>
+        /// One generator for the test button's values. A new Random for each value would take the
+        /// same seed from the clock, and repeat the values.
+        /// </summary>
+        private Random randNum = new Random();
 
 
         #region Form Methods
@@ -806,7 +811,6 @@ namespace ElnoVia
         private int RandomJokers()
         {
             Console.WriteLine("Generating joker");
-            Random randNum = new Random();
             // The upper bound is exclusive, so this yields 2 to 7.
             return randNum.Next(2, 8);
         }
@@ -814,7 +818,6 @@ namespace ElnoVia
         private int RandomNumbers()
         {
             Console.WriteLine("Generting round");
-            Random randNum = new Random();
             // Yields 1 to 9.
             return randNum.Next(1, 10);
         }    
