@@ -965,9 +965,9 @@ namespace ElnoVia
             // NoMatches means the click landed below the last item.
             if (listTeams.IndexFromPoint(e.Location) != ListBox.NoMatches && teamNameAndTotal != null)
             {
-                // The team name is the text before the first comma of "Name, total". A name
-                // containing a comma is cut at that comma.
-                string[] tempSplit = teamNameAndTotal.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+                // The team name is the text before the last comma of "Name, total", so a name may
+                // hold a comma.
+                string[] tempSplit = { teamNameAndTotal.Remove(teamNameAndTotal.LastIndexOf(',')) };
                 Console.WriteLine("Clicked " + teamNameAndTotal);
                 Console.WriteLine("Showing: " + tempSplit[0]);
                 var num = GetTeamNumber(tempSplit[0]);

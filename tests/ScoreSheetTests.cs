@@ -228,6 +228,19 @@ namespace ElnoVia.Tests
         }
 
         [Fact]
+        public void ListClick_ShowsATeamWhoseNameHoldsAComma()
+        {
+            Enter("Ants", 2, 3);
+            Enter("Bees, Wasps", 4, 5);
+            Enter("Cats", 7, 8);
+            Press("btnPreviousTeam");
+
+            ClickTeam(1);
+
+            Assert.Equal("Bees, Wasps", Get<TextBox>("txtTeamName").Text);
+        }
+
+        [Fact]
         public void NextTeam_WithNoTeamShown_ShowsTheFirstTeam()
         {
             Enter("Ants", 2, 3);
