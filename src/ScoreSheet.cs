@@ -119,14 +119,12 @@ namespace ElnoVia
         /// </summary>
         private void UpdateTeamsList()
         {
-            int tempTotal = -1;
-
             listTeams.Items.Clear();
             for (int i = 0; i < teams.Count; i++)
             {
                 // The list index is passed as a team number. This relies on TeamNumber equalling
                 // the team's position in the list.
-                tempTotal = CalculateTeamTotal(teams[i].TeamNumber);
+                int tempTotal = CalculateTeamTotal(teams[i].TeamNumber);
                 listTeams.Items.Add($"{teams[i].TeamName}, {tempTotal}");
             }
         }
@@ -371,7 +369,6 @@ namespace ElnoVia
         {
             if (TeamCheck())
             {
-                int theCount = teams.Count;
                 // The counter starts at 1. The first checked box, scanning rounds 2 to 8, becomes
                 // joker one and moves the counter to 2. The next checked box of a different round
                 // becomes joker two.
@@ -455,7 +452,7 @@ namespace ElnoVia
                 // team is removed.
                 Teams tmpTeam = new Teams
                 {
-                    TeamNumber = theCount,
+                    TeamNumber = teams.Count,
                     TeamName = txtTeamName.Text.Trim(),
                     PuzzleScore = 0,
                     TheListScore = 0,
@@ -638,9 +635,7 @@ namespace ElnoVia
 
                 // The total is computed after the joker fields above are written, and the team is
                 // looked up by the name it now holds.
-                int _teamNumber = GetTeamNumber(item.TeamName);
-                int total = CalculateTeamTotal(_teamNumber);
-                item.TotalScore = total;                
+                item.TotalScore = CalculateTeamTotal(GetTeamNumber(item.TeamName));
                 Console.WriteLine($"JR1: {item.JokerRound1} JR2: {item.JokerRound2} for {item.TeamName}");
             }
         }
@@ -785,10 +780,9 @@ namespace ElnoVia
         /// </summary>
         private void Button2_Click(object sender, EventArgs e)
         {
-            int theCount = teams.Count;
             Teams tmpTeam = new Teams
             {
-                TeamNumber = theCount,
+                TeamNumber = teams.Count,
                 TeamName = "testing",
                 PuzzleScore = RandomNumbers(),
                 TheListScore = RandomNumbers(),
@@ -805,7 +799,6 @@ namespace ElnoVia
             };
 
             teams.Add(tmpTeam);
-            theCount++; 
         }
 
         private int RandomJokers()
@@ -967,10 +960,10 @@ namespace ElnoVia
             {
                 // The team name is the text before the last comma of "Name, total", so a name may
                 // hold a comma.
-                string[] tempSplit = { teamNameAndTotal.Remove(teamNameAndTotal.LastIndexOf(',')) };
+                string teamName = teamNameAndTotal.Remove(teamNameAndTotal.LastIndexOf(','));
                 Console.WriteLine("Clicked " + teamNameAndTotal);
-                Console.WriteLine("Showing: " + tempSplit[0]);
-                var num = GetTeamNumber(tempSplit[0]);
+                Console.WriteLine("Showing: " + teamName);
+                var num = GetTeamNumber(teamName);
                 ShowTeamInfo(num);
 
             }
@@ -1181,18 +1174,16 @@ namespace ElnoVia
         /// </summary>
         public void ProcessJokerRounds(List<Teams> teamList)
         {
-            string tempTeamName = "";
-            int tempJR2 = 0;
             for (int i = 0; i < scoreScreen.topThreeGridView.Rows.Count; i++)
             {
-                tempTeamName = scoreScreen.topThreeGridView.Rows[i].Cells[1].Value.ToString();
+                string tempTeamName = scoreScreen.topThreeGridView.Rows[i].Cells[1].Value.ToString();
 
                 for (int j = 0; j < teamList.Count; j++)
                 {
                     if (tempTeamName == teamList[j].TeamName)
                     {
                         int tempJR1 = teamList[j].JokerRound1;
-                        tempJR2 = teamList[j].JokerRound2;
+                        int tempJR2 = teamList[j].JokerRound2;
                         Console.WriteLine($"Printed jokers: {teamList[j].JokerRound1}, {teamList[j].JokerRound2} for {teamList[j].TeamName}");
                         if (tempJR1 == 2)
                         {
