@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
 using System.ComponentModel;
-using System.IO.Compression;
 
 namespace ElnoVia
 {
